@@ -1,0 +1,29 @@
+using System;
+
+namespace GeoSpatialData.Models
+{
+public class BitMapHistory
+{
+    public int BitHisId { get; set; }
+
+    public string BitTmlId { get; set; }
+
+    public string BitBetId { get; set; }
+
+    public string BitBitId { get; set; }
+
+    public NetTopologySuite.Geometries.Point Geom { get; set; }
+
+    public string BitCreUi { get; set; }
+
+    public DateTime BitCreDa { get; set; }
+
+    public string BitUpdUi { get; set; }
+
+    public DateTime BitUpdDa { get; set; }
+
+    public string BitBitDs { get; set; }
+
+    public char BitBitTy { get; set; }
+}
+}
