@@ -18,6 +18,7 @@ namespace GeoSpatialData.Services
                 options.UseNpgsql(configuration.GetConnectionString(connectionStringName), 
                     npgsqlOptions => npgsqlOptions.UseNetTopologySuite());
                 options.UseQueryTrackingBehavior(QueryTrackingBehavior.NoTracking);
+                options.UseSnakeCaseNamingConvention();
             }, ServiceLifetime.Scoped, ServiceLifetime.Scoped);
             
             // Configure JSON serialization for spatial types
