@@ -29,9 +29,13 @@ public class DatabaseFixture
         var context = scope.ServiceProvider.GetRequiredService<GeoSpatialContext>();
         context.Database.EnsureDeleted();
         context.Database.EnsureCreated();
+        // the terminal as the database's own snake_case columns hold it, the rest through EF Core
+        context.Database.ExecuteSqlRaw($"""
+            INSERT INTO tml_map (tml_tml_id, geom, tml_tml_nm, tml_tml_op, tml_tml_ty, tml_cre_ui, tml_cre_da, tml_upd_ui, tml_upd_da, tml_tml_ar)
+            VALUES ('T1', ST_GeomFromText('{Square}'), 'x', 'x', 'x', 'x', now(), 'x', now(), 0)
+            """);
         var square = (MultiPolygon)new WKTReader().Read(Square);
         context.AddRange(
-            Row(new TmlMap { TmlTmlId = "T1", Geom = square }),
             Row(new AprMap { AprTmlId = "T1", AprAprId = "A1", Geom = square }),
             Row(new YrdMap { YrdTmlId = "T1", YrdYrdId = 1, Geom = square }),
             Row(new BkMap { BkTmlId = "T1", BkYrdId = 1, BkBkId = "B1", Geom = square }),
