@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Text.Json;
 using GeoSpatialData.Models;
 using GeoSpatialData.Services;
@@ -162,21 +161,21 @@ public class GeoSpatialDataTests(DatabaseFixture fixture) : IClassFixture<Databa
     {
         var options = Get<IOptions<JsonOptions>>().Value.SerializerOptions;
         var reader = new WKTReader();
+        string[] wkts = [DatabaseFixture.Square, "POINT (1 2)", "MULTILINESTRING ((0 0, 1 1))"];
         var rows = new object[]
         {
-            new TmlMap { Geom = (MultiPolygon)reader.Read(DatabaseFixture.Square) },
-            new LtpMap { Geom = (Point)reader.Read("POINT (1 2)") },
-            new LegMap { Geom = (MultiLineString)reader.Read("MULTILINESTRING ((0 0, 1 1))") },
+            new TmlMap { Geom = (MultiPolygon)reader.Read(wkts[0]) },
+            new LtpMap { Geom = (Point)reader.Read(wkts[1]) },
+            new LegMap { Geom = (MultiLineString)reader.Read(wkts[2]) },
         };
 
         using var json = JsonDocument.Parse(JsonSerializer.Serialize(rows, options));
-
-        var geoms = json.RootElement.EnumerateArray().Select(row => row.GetProperty("geom").GetString()!).ToArray();
-        Assert.Equal([DatabaseFixture.Square, "POINT (1 2)", "MULTILINESTRING ((0 0, 1 1))"], geoms);
         var items = json.RootElement.EnumerateArray().ToArray();
-        Assert.Equal(DatabaseFixture.Square, items[0].Deserialize<TmlMap>(options)!.Geom!.AsText());
-        Assert.Equal("POINT (1 2)", items[1].Deserialize<LtpMap>(options)!.Geom!.AsText());
-        Assert.Equal("MULTILINESTRING ((0 0, 1 1))", items[2].Deserialize<LegMap>(options)!.Geom!.AsText());
+
+        Assert.Equal(wkts, items.Select(row => row.GetProperty("geom").GetString()!));
+        Assert.Equal(wkts[0], items[0].Deserialize<TmlMap>(options)!.Geom!.AsText());
+        Assert.Equal(wkts[1], items[1].Deserialize<LtpMap>(options)!.Geom!.AsText());
+        Assert.Equal(wkts[2], items[2].Deserialize<LegMap>(options)!.Geom!.AsText());
     }
 
     [Fact]
