@@ -13,7 +13,7 @@ namespace GeoSpatialData.Services
         {
             public override Point Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
             {
-                var reader2 = new WKTReader();
+                var wktReader = new WKTReader();
                 if (reader.TokenType == JsonTokenType.Null)
                 {
                     return null;
@@ -22,9 +22,7 @@ namespace GeoSpatialData.Services
                 if (reader.TokenType == JsonTokenType.String)
                 {
                     string wktString = reader.GetString();
-                    var point = reader2.Read(wktString);
-
-                    return point as Point;
+                    return wktReader.Read(wktString) as Point;
                 }
                 else
                 {
@@ -49,7 +47,7 @@ namespace GeoSpatialData.Services
         {
             public override MultiPolygon Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
             {
-                WKTReader reader2 = new WKTReader();
+                WKTReader wktReader = new WKTReader();
                 if (reader.TokenType == JsonTokenType.Null)
                 {
                     return null;
@@ -58,9 +56,7 @@ namespace GeoSpatialData.Services
                 if (reader.TokenType == JsonTokenType.String)
                 {
                     string wktString = reader.GetString();
-                    var multipolygon = reader2.Read(wktString);
-
-                    return multipolygon as MultiPolygon;
+                    return wktReader.Read(wktString) as MultiPolygon;
                 }
                 else
                 {
@@ -75,8 +71,8 @@ namespace GeoSpatialData.Services
                     writer.WriteNullValue();
                     return;
                 }
-                WKTWriter writer2 = new WKTWriter();
-                string wktString = writer2.Write(value);
+                WKTWriter wktWriter = new WKTWriter();
+                string wktString = wktWriter.Write(value);
                 writer.WriteStringValue(wktString);
             }
         }
@@ -85,7 +81,7 @@ namespace GeoSpatialData.Services
         {
             public override MultiLineString Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
             {
-                WKTReader reader2 = new WKTReader();
+                WKTReader wktReader = new WKTReader();
                 if (reader.TokenType == JsonTokenType.Null)
                 {
                     return null;
@@ -94,9 +90,7 @@ namespace GeoSpatialData.Services
                 if (reader.TokenType == JsonTokenType.String)
                 {
                     string wktString = reader.GetString();
-                    var multiLineString = reader2.Read(wktString);
-
-                    return multiLineString as MultiLineString;
+                    return wktReader.Read(wktString) as MultiLineString;
                 }
                 else
                 {
@@ -111,8 +105,8 @@ namespace GeoSpatialData.Services
                     writer.WriteNullValue();
                     return;
                 }
-                WKTWriter writer2 = new WKTWriter();
-                string wktString = writer2.Write(value);
+                WKTWriter wktWriter = new WKTWriter();
+                string wktString = wktWriter.Write(value);
                 writer.WriteStringValue(wktString);
             }
         }
