@@ -83,8 +83,7 @@ namespace GeoSpatialData.Services
                 }
 
                 // Get results and convert to list
-                var results = await dbSet.Cast<object>().ToListAsync(cancellationToken);
-                return results;
+                return await dbSet.Cast<object>().ToListAsync(cancellationToken);
             }
             catch (Exception ex)
             {
@@ -98,23 +97,23 @@ namespace GeoSpatialData.Services
             return await Task.FromResult(tableTypeMapping.Keys.ToList());
         }
 
-        public async Task<bool> IsPointWithinMultiPolygon(string point, string multipolygyon)
+        public async Task<bool> IsPointWithinMultiPolygon(string point, string multipolygon)
         {
             WKTReader reader = new WKTReader();
             Point p = (Point)reader.Read(point);
-            MultiPolygon multiPolygon = (MultiPolygon)reader.Read(multipolygyon);
+            MultiPolygon multiPolygon = (MultiPolygon)reader.Read(multipolygon);
             return await Task.FromResult(multiPolygon.Covers(p));
         }
 
         public async Task<bool> IsSmallerMultiPolygonWithinLargerMultiPolygon(string smaller, string larger, bool isPartialIntersectAllowed = false)
         {
             WKTReader reader = new WKTReader();
-            MultiPolygon smalllerMultipolygon = (MultiPolygon)reader.Read(smaller);
+            MultiPolygon smallerMultipolygon = (MultiPolygon)reader.Read(smaller);
             MultiPolygon largerMultipolygon = (MultiPolygon)reader.Read(larger);
             if (isPartialIntersectAllowed)
-                return await Task.FromResult(largerMultipolygon.Intersects(smalllerMultipolygon));
+                return await Task.FromResult(largerMultipolygon.Intersects(smallerMultipolygon));
             else
-                return await Task.FromResult(largerMultipolygon.Covers(smalllerMultipolygon));
+                return await Task.FromResult(largerMultipolygon.Covers(smallerMultipolygon));
         }
     }
 }
